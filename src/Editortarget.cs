@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class Editortarget : MonoBehaviour {
+	public static bool ispaused;
+}
