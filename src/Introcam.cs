@@ -67,8 +67,8 @@ void Update ()
     {
         targetwaypoint++;
         
-        // Past the last waypoint the index wraps to 0, and a non-looping intro disables itself so
-        // Update stops running.
+        // Past the last waypoint the index wraps to 0, and a non-looping intro disables itself and
+        // hands over below.
         if(targetwaypoint >= waypoints.Length)
         {
             targetwaypoint = 0;
@@ -95,9 +95,10 @@ void Update ()
 	 _transform.position = Vector3.MoveTowards(_transform.position, waypoints[targetwaypoint].position, Time.deltaTime * (speed * 2));   
 
 	}
-		// Hands over to gameplay when the camera sits exactly on the first waypoint or the intro
-		// was skipped. Exact equality means a wrapped loop only triggers on a precise hit.
-		if(_transform.position==waypoints[0].gameObject.transform.position||isskiped )
+		// Hands over to gameplay when the camera sits exactly on the first waypoint, the intro
+		// was skipped or a non-looping intro has ended. Exact equality means a wrapped loop only
+		// triggers on a precise hit.
+		if(_transform.position==waypoints[0].gameObject.transform.position||isskiped||!enabled )
        {
 		GameObject.FindWithTag("MainCamera").camera .enabled =true;
 		GameObject.FindWithTag("Cam2").camera .enabled =false;

@@ -439,9 +439,10 @@ Rect[] textRects = new Rect[30];
 			// height at the top.
 			GUI.Box(new Rect(10,0,Screen.width-Screen.width/35,Screen.height/6.8f),string.Empty,bg) ;
 
-		// The view is 2900 pixels wide, so the 30 buttons can be scrolled across whatever the
+		// The view is as wide as the 30 buttons, so they can be scrolled across whatever the
 		// screen width.
-		scrollPosition=GUI.BeginScrollView(new Rect(20,0,Screen.width-Screen.width/14,120),scrollPosition,new Rect(20,0,2900,100),GUIStyle.none,GUIStyle.none);
+		float barWidth=(Screen.width/22)+30*(Screen.width/12);
+		scrollPosition=GUI.BeginScrollView(new Rect(20,0,Screen.width-Screen.width/14,120),scrollPosition,new Rect(20,0,barWidth,100),GUIStyle.none,GUIStyle.none);
 		for(int i=0;i<30;i++)	
 			{
 				// Buttons are spaced a twelfth of the screen width apart and are a fifteenth wide.
@@ -464,9 +465,9 @@ Rect[] textRects = new Rect[30];
 			// drag in Update.
 			if(Application.platform!=RuntimePlatform.Android)
 			{
-				// The next arrow shows only while scrollPosition.x is at most 700 and moves 100
-				// pixels per press, so x can reach 800.
-				if(scrollPosition.x<=700)
+				// The next arrow shows while the bar's end is out of view and moves 100 pixels
+				// per press.
+				if(scrollPosition.x+Screen.width-Screen.width/14<barWidth)
 				{
 					if(GUI.Button(new Rect(Screen.width-180,100,50,50),string.Empty,nextbtnStyle))
 					{

@@ -31,6 +31,14 @@ public class IntroTests {
 	}
 
 	[Fact]
+	public void AnIntroWithoutLoopHandsOverAtItsLastWaypoint () {
+		Scene.Start("Canyon", intro: true);
+		GameObject.Find("IntroCam").GetComponent<Introcam>().loop = false;
+		Scene.Run("wait 100");
+		AssertHandedOver();
+	}
+
+	[Fact]
 	public void OnlyAClickInsideSkipHandsOverTheNextFrame () {
 		Scene.Start("Canyon", intro: true);
 		Scene.Run("wait 10", "click 600 400", "wait 1");

@@ -44,13 +44,21 @@ public class InventoryTests {
 	}
 
 	[Fact]
-	public void TheArrowsScrollAndNextIsGonePast700 () {
+	public void TheArrowsScrollToTheLastPiece () {
 		Scene.Start("Canyon");
-		for (int i = 0; i < 9; i++) Scene.Run("click 1045 675");
+		for (int i = 0; i < 19; i++) Scene.Run("click 1045 675");
 		Scene.Run("click 94 750");
-		Assert.Equal("HalfCircle", Scene.LastPiece);
+		Assert.Equal("bomb", Scene.LastPiece);
 		Scene.Run("click 75 675", "click 94 750");
-		Assert.Equal("SmallCone", Scene.LastPiece);
+		Assert.Equal("Booster", Scene.LastPiece);
+	}
+
+	[Fact]
+	public void OnAWideScreenTheLastPieceCanBeScrolledTo () {
+		Scene.Start("Canyon", android: true);
+		Screen.width = 1920;
+		Scene.Run("drag 600 780 -5000", "click 87 750");
+		Assert.Equal("bomb", Scene.LastPiece);
 	}
 
 	[Fact]

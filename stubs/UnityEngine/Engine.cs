@@ -96,6 +96,8 @@ public static class GUI {
 	public static void Box(Rect position, string text, GUIStyle style) { }
 
 	public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect, GUIStyle horizontalScrollbar, GUIStyle verticalScrollbar) {
+		// The view scrolls across no further than its content reaches.
+		scrollPosition.x = Math.Clamp(scrollPosition.x, 0, Math.Max(0, viewRect.width - position.width));
 		offset = new Vector2(position.x - scrollPosition.x - viewRect.x, position.y - scrollPosition.y - viewRect.y);
 		clip = position;
 		return scrollPosition;
