@@ -26,7 +26,7 @@ void Start()
 	{
 		// Delayed so the main camera is switched off after other Start calls, leaving Cam2 to show
 		// the intro.
-		Invoke("Createplayer",0.1f);
+		Invoke("SwitchOffMainCamera",0.1f);
 		GameObject.Find("Skip").guiTexture .enabled =true;
 		nowstart=false;
 
@@ -52,7 +52,7 @@ void Start()
 	Leveltarget.skipIt=false;
 	
 }
-void Createplayer()
+void SwitchOffMainCamera()
 {
 	GameObject.FindWithTag("MainCamera").camera .enabled =false;
 
