@@ -9,7 +9,7 @@ string longString = "This is a long-ish string";
 Rect[] textRects = new Rect[30];
  int totalObjs;	
  public static Vector2 point;
- private Ray raay;
+ private Ray ray;
  private GameObject scenario1,scenario2;
  private Transform bikeBody;
  public static GameObject conformationPage;
@@ -77,10 +77,10 @@ Rect[] textRects = new Rect[30];
 		GameObject.Find("Soundmanager").SendMessage("Checksound",4); 
 
 		  
-						raay = Camera.main.ScreenPointToRay(Input.mousePosition);
+						ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 						// Places the new piece 12 units along the camera ray through the mouse, so
 						// its x and y depend on where the touch or click was.
-						point =raay.origin+ raay.direction*12;
+						point =ray.origin+ ray.direction*12;
 						print("Obj to create :: "+name);
 						GameObject abrr=GameObject.Find("RTControllers");		
 
